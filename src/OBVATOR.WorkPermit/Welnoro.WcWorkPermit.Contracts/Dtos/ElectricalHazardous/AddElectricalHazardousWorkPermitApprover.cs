@@ -1,0 +1,22 @@
+using System;
+
+namespace Welnoro.WcWorkPermit.Contracts.Dtos.ElectricalHazardous;
+
+
+[GraphQLDescription("Один добавляемый член бригады")]
+public class  AddElectricalHazardousWorkPermitApproverDto
+{
+    [GraphQLDescription("Идентификатор наряд-допуска")]
+    public Guid WorkPermitId { get; set; }
+
+    /// <summary>
+    /// Id согласующего (Worker_moves 2020)
+    /// </summary>
+    [GraphQLDescription("Id согласующего (Worker_moves 2020)")]
+    public int ApproverId { get; set; }
+    
+    [GraphQLDescription("Флаг Руководитель Организации")]
+    public bool IsOrganisationHead { get; set; }
+
+
+}

@@ -1,0 +1,51 @@
+using System;
+using Welnoro.Common.Types;
+
+namespace Welnoro.WcWorkPermit.Contracts.Dtos.FireHazardous;
+
+[GraphQLDescription("Обновление наряд-допуска на огневые работы")]
+public class UpdateFireHazardousWorkPermitDto
+{
+        /// <summary>
+        /// Id наряд-допуска
+        /// </summary>
+        [GraphQLDescription("Id наряд-допуска")]
+        public Guid Id { get; init; }
+
+         /// <summary>
+         /// ID структурного подразделения (из справочника  Подразделения 2020)
+         /// </summary>
+         [GraphQLDescription("ID структурного подразделения (из справочника Подразделения 2020)")]
+         public int DepartmentId { get; init; }
+
+
+         /// <summary>
+         /// Id руководителя структурного подразделения (берется из 2020 из таблицы WorkerMoves)
+         /// </summary>
+         [GraphQLDescription("Id руководителя структурного подразделения (берется из 2020 из таблицы WorkerMoves)")]
+         public int DepartmentHeadId { get; init; }
+
+        /// <summary>
+        /// Объект проведения работ (из сервиса объектов и оборудования)
+        /// </summary>
+        [GraphQLDescription("Объект проведения работ (из сервиса объектов и оборудования)")]
+        public Guid ObjectId { get; init; }
+    
+        /// <summary>
+        /// Планируемая дата и время проведения работы, начало
+        /// </summary>
+        [GraphQLDescription("Планируемая дата и время проведения работы, начало")]
+        public DateTime? StartDate { get; init; }
+
+        /// <summary>
+        /// Планируемая дата и время проведения работы, окончание
+        /// </summary>
+        [GraphQLDescription("Планируемая дата и время проведения работы, окончание")]
+        public DateTime? EndDate { get; init; }
+        
+        /// <summary>
+        ///     Статус
+        /// </summary>
+        [GraphQLDescription("Статус")]
+        public EntityStatuses Status { get; init; }
+}

@@ -1,0 +1,45 @@
+using HotChocolate;
+
+namespace Welnoro.WcWorkPermit.Contracts.Dtos.GasHazardous;
+
+/// <summary>
+/// Член бригады
+/// </summary>
+[GraphQLDescription("Член бригады")]
+public class GasHazardousWorkPermitTeamMemberDto
+{
+    /// <summary>
+    /// Идентификатор
+    /// </summary>
+    public Guid Id { get; init; }
+
+    /// <summary>
+    /// Создано
+    /// </summary>
+    public DateTime CreateAt { get; init; }
+
+    /// <summary>
+    /// Обновлено
+    /// </summary>
+    public DateTime UpdateAt { get; init; }
+
+    /// <summary>
+    /// Дата/время начала работ
+    /// </summary>
+    public DateTime StartWorkDate { get; init; }
+
+    /// <summary>
+    /// Дата/время окончания работ
+    /// </summary>
+    public DateTime EndWorkDate { get; init; }
+
+    /// <summary>
+    /// Id члена бригады (Worker_moves 2020)
+    /// </summary>
+    public int MemberId { get; init; }
+
+    /// <summary>
+    /// Примечание
+    /// </summary>
+    public string Comment { get; init; } = default!;
+}

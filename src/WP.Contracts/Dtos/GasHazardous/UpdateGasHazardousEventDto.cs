@@ -1,0 +1,34 @@
+using HotChocolate;
+
+namespace Welnoro.WcWorkPermit.Contracts.Dtos.GasHazardous;
+
+/// <summary>
+/// Изменение мероприятия при газоопасных работах
+/// </summary>
+[GraphQLDescription("Изменение мероприятия при газоопасных работах")]
+public class UpdateGasHazardousEventDto
+{
+    /// <summary>
+    /// Идентификатор
+    /// </summary>
+    [GraphQLDescription("Идентификатор")] 
+    public Guid Id { get; init; } = Guid.Empty;
+    
+    /// <summary>
+    /// Описание мероприятия
+    /// </summary>
+    [GraphQLDescription("Описание мероприятия")] 
+    public string EventDescription { get; init; } = String.Empty;
+    
+    /// <summary>
+    /// Мероприятие относится к подготовке\проведению работ, true = подготовка, false = проведение
+    /// </summary>
+    [GraphQLDescription("Мероприятие относится к подготовке\\проведению работ, true = подготовка, false = проведение")]
+    public bool IsPreparation { get; init; } = true;
+    
+    /// <summary>
+    /// Выполнение работ в темное время суток
+    /// </summary>
+    [GraphQLDescription("Выполнение работ в темное время суток")]
+    public bool IsNightWork { get; init; } = true;
+}

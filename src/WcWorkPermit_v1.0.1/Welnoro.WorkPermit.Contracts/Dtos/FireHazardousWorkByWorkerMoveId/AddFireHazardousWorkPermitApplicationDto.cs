@@ -1,0 +1,28 @@
+using HotChocolate;
+
+namespace Welnoro.WcWorkPermit.Contracts.Dtos.FireHazardous;
+
+/// <summary>
+/// ДТО добавления приложения к НД
+/// </summary>
+[GraphQLDescription("ДТО добавления приложения к НД")]
+public class AddFireHazardousWorkPermitApplicationDto
+{
+	/// <summary>
+	/// Идентификатор наряд-допуска
+	/// </summary>
+	[GraphQLDescription("Идентификатор наряд-допуска")]
+	public Guid WorkPermitId { get; set; }
+	
+	/// <summary>
+	/// Наименование вложения
+	/// </summary>
+	[GraphQLDescription("Наименование вложения")]
+	public string Name { get; set; }
+	
+	/// <summary>
+	/// Идентификаторы файлов вложения
+	/// </summary>
+	[GraphQLDescription("Идентификаторы файлов вложения")]
+	public IReadOnlyCollection<Guid> ApplicationFiles { get; init; }
+}

@@ -1,0 +1,7 @@
+namespace Welnoro.WcWorkPermit.Contracts.Dtos
+{
+    public class EmployeeDto
+    {
+        public int Id { get; init; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Welnoro.WcWorkPermit.Contracts.Dtos
+{
+    public class GuidDto
+    {  
+        public Guid Guid { set; get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Welnoro.WcWorkPermit.Contracts.Dtos
+{
+    public class StringDto
+    {  
+        public string ResultText { get; set; }
+    }
+}

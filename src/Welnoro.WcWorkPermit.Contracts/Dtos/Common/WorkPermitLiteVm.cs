@@ -1,0 +1,45 @@
+using HotChocolate;
+
+namespace Welnoro.WcWorkPermit.Contracts.ViewModels
+{
+    public class WorkPermitLiteVm
+    {
+        /// <summary>
+        /// Иденитификатор наряд-допуска
+        /// </summary>
+        [GraphQLDescription("Иденитификатор наряд-допуска")]
+        public Guid Id { get; init; }
+
+        /// <summary>
+        /// Планируемая дата и время проведения работы, начало
+        /// </summary>
+        [GraphQLDescription("Планируемая дата и время проведения работы, начало")]
+        public DateTime? StartDate { get; init; }
+
+        /// <summary>
+        /// Планируемая дата и время проведения работы, окончание
+        /// </summary>
+        [GraphQLDescription("Планируемая дата и время проведения работы, окончание")]
+        public DateTime? EndDate { get; init; }
+
+        /// <summary>
+        /// Содержание работ
+        /// </summary>
+        [GraphQLDescription("Планируемая дата и время проведения работы, окончание")]
+        public string? NatureOfWork { get; init; }
+        
+        /// <summary>
+        /// Тип наряд-допуска
+        /// </summary>
+        [GraphQLDescription("Планируемая дата и время проведения работы, окончание")]
+        public welnoro.workpermit.contracts.Enums.WorkPermitType WorkPermitType { get; init; }
+
+        /// <summary>
+        /// Статус
+        /// </summary>
+        [GraphQLDescription("Статус")]
+        public Welnoro.Common.Types.EntityStatuses Status { get; init; }
+        
+        
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+
+namespace Welnoro.WcWorkPermit.Contracts.Dtos.HighAltitude;
+
+/// <summary>
+/// Создание продления наряд-допуска
+/// </summary>
+[GraphQLDescription("Создание продления наряд-допуска")]
+public class AddHighAltitudeWorkPermitExtentionDto
+{
+    /// <summary>
+    /// Uuid наряд-допуска
+    /// </summary>
+    [GraphQLDescription("Идентификатор наряд-допуска")]
+    public Guid WorkPermitId { get; set; }
+
+    /// <summary>
+    /// Дата/время окончания работ
+    /// </summary>
+    [GraphQLDescription("Дата/время окончания работ")]
+    public DateTime EndWorkDate { get; init; }
+
+    /// <summary>
+    /// Примечание
+    /// </summary>
+    [GraphQLDescription("Примечание")]
+    public string Comment { get; set; } = string.Empty;
+}

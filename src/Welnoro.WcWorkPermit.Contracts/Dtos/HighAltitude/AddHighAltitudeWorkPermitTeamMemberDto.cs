@@ -1,0 +1,40 @@
+using System;
+
+namespace Welnoro.WcWorkPermit.Contracts.Dtos.HighAltitude;
+
+/// <summary>
+/// Один добавляемый член бригады
+/// </summary>
+[GraphQLDescription("Один добавляемый член бригады")]
+public class AddHighAltitudeWorkPermitTeamMemberDto
+{
+    /// <summary>
+    /// Id НД
+    /// </summary>
+    [GraphQLDescription("Идентификатор наряд-допуска")]
+    public Guid WorkPermitId { get; set; }
+
+    /// <summary>
+    /// Id члена бригады (Worker 2020)
+    /// </summary>
+    [GraphQLDescription("Id члена бригады (Worker 2020)")]
+    public int MemberId { get; set; }
+
+    /// <summary>
+    /// Дата/время начала работ
+    /// </summary>
+    [GraphQLDescription("Дата/время начала работ")]
+    public DateTime StartWorkDate { get; init; }
+
+    /// <summary>
+    /// Дата/время окончания работ
+    /// </summary>
+    [GraphQLDescription("Дата/время окончания работ")]
+    public DateTime EndWorkDate { get; init; }
+
+    /// <summary>
+    /// Примечание
+    /// </summary>
+    [GraphQLDescription("Примечание")]
+    public string Comment { get; set; } = string.Empty;
+}

@@ -1,0 +1,32 @@
+namespace Welnoro.WcWorkPermit.Contracts.Dtos.HighAltitude;
+
+/// <summary>
+/// Создание мероприятия при высотных работах
+/// </summary>
+[GraphQLDescription("Создание мероприятия при высотных работах")]
+public class CreateHighAltitudeEventDto
+{
+    /// <summary>
+    /// Описание мероприятия
+    /// </summary>
+    [GraphQLDescription("Описание мероприятия")]
+    public string EventDescription { get; init; } = string.Empty;
+
+    /// <summary>
+    /// Реквизиты ППР
+    /// </summary>
+    [GraphQLDescription("Реквизиты ППР")]
+    public string PPRRequisites { get; init; } = string.Empty;
+
+    /// <summary>
+    /// Мероприятие относится к подготовке\\проведению работ, true = подготовка, false = проведение
+    /// </summary>
+    [GraphQLDescription("Мероприятие относится к подготовке\\проведению работ, true = подготовка, false = проведение")]
+    public bool IsPreparation { get; init; } = true;
+
+    /// <summary>
+    /// Выполнение работ в темное время суток
+    /// </summary>
+    [GraphQLDescription("Выполнение работ в темное время суток")]
+    public bool IsNightWork { get; init; } = true;
+}

@@ -1,0 +1,40 @@
+using HotChocolate;
+
+namespace Welnoro.WcWorkPermit.Contracts.Dtos.HighAltitude;
+
+/// <summary>
+/// Изменение мероприятия при высотных работах
+/// </summary>
+[GraphQLDescription("Изменение мероприятия при высотных работах")]
+public class UpdateHighAltitudeEventDto
+{
+  /// <summary>
+  /// Идентификатор
+  /// </summary>
+  [GraphQLDescription("Идентификатор")]
+  public Guid Id { get; init; } = Guid.Empty;
+
+  /// <summary>
+  /// Описание мероприятия
+  /// </summary>
+  [GraphQLDescription("Описание мероприятия")]
+  public string EventDescription { get; init; } = string.Empty;
+
+  /// <summary>
+  /// Реквизиты ППР
+  /// </summary>
+  [GraphQLDescription("Реквизиты ППР")]
+  public string PPRRequisites { get; init; } = string.Empty;
+
+  /// <summary>
+  /// Мероприятие относится к подготовке\проведению работ, true = подготовка, false = проведение
+  /// </summary>
+  [GraphQLDescription("Мероприятие относится к подготовке\\проведению работ, true = подготовка, false = проведение")]
+  public bool IsPreparation { get; init; } = true;
+
+  /// <summary>
+  /// Выполнение работ в темное время суток
+  /// </summary>
+  [GraphQLDescription("Выполнение работ в темное время суток")]
+  public bool IsNightWork { get; init; } = true;
+}

@@ -1,0 +1,14 @@
+namespace Welnoro.WcWorkPermit.Contracts.Dtos.Repair;
+
+[GraphQLDescription("Один добавляемый член бригады")]
+public class AddRepairWorkPermitApproverDto
+{
+    [GraphQLDescription("Идентификатор наряд-допуска")]
+    public Guid WorkPermitId { get; set; }
+    
+    [GraphQLDescription("Id согласующего (Worker_moves 2020)")]
+    public int ApproverId { get; set; }
+    
+    [GraphQLDescription("Флаг Руководитель Организации")]
+    public bool IsOrganisationHead { get; set; }
+}

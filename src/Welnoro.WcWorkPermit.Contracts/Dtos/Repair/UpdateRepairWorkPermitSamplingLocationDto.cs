@@ -1,0 +1,22 @@
+using System;
+
+namespace Welnoro.WcWorkPermit.Contracts.Dtos.Repair;
+
+/// <summary>
+/// Редактирование места отбора проб
+/// </summary>
+[GraphQLDescription("Редактирование места отбора проб")]
+public class UpdateRepairWorkPermitSamplingLocationDto
+{
+    /// <summary>
+    /// Идентификатор редактируемого места отбора проб
+    /// </summary>
+    [GraphQLDescription("Идентификатор редактируемого места отбора проб")]
+    public Guid Id { get; init; }
+
+    /// <summary>
+    /// Наименование места отбора проб
+    /// </summary>
+    [GraphQLDescription("Наименование места отбора проб")]
+    public string LocationName { get; init; } = string.Empty;
+}

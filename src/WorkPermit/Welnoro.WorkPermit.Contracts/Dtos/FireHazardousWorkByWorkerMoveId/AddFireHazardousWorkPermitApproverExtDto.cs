@@ -1,0 +1,34 @@
+using HotChocolate;
+
+namespace Welnoro.WcWorkPermit.Contracts.Dtos.FireHazardous;
+
+/// <summary>
+/// Один добавляемый член бригады (Расширенное дто)
+/// </summary>
+[GraphQLDescription("Один добавляемый член бригады (Расширенное дто)")]
+public class AddFireHazardousWorkPermitApproverExtDto
+{
+	/// <summary>
+	/// Идентификатор наряд-допуска
+	/// </summary>
+	[GraphQLDescription("Идентификатор наряд-допуска")]
+	public Guid WorkPermitId { get; set; }
+
+	/// <summary>
+	/// Id согласующего (Worker_moves 2020)
+	/// </summary>
+	[GraphQLDescription("Id согласующего (Worker_moves 2020)")]
+	public int ApproverId { get; set; }
+
+	/// <summary>
+	/// Идентификатор ответственного (Worker_moves 2020)
+	/// </summary>
+	[GraphQLDescription("Идентификатор ответственного (Worker_moves 2020)")]
+	public int WorkerId { get; set; }
+
+	/// <summary>
+	/// Флаг Руководитель Организации
+	/// </summary>
+	[GraphQLDescription("Флаг Руководитель Организации")]
+	public bool IsOrganisationHead { get; set; }
+}
