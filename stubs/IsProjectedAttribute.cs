@@ -1,0 +1,16 @@
+// Stand-in for HotChocolate.Data's IsProjectedAttribute: the HotChocolate.Data package is not served here.
+namespace HotChocolate.Data;
+
+/// <summary>
+/// Whether a member is projected
+/// </summary>
+[AttributeUsage(AttributeTargets.Property | AttributeTargets.Method)]
+public sealed class IsProjectedAttribute : Attribute
+{
+    public IsProjectedAttribute(bool projected)
+    {
+        Projected = projected;
+    }
+
+    public bool Projected { get; }
+}
