@@ -25,13 +25,13 @@ namespace Welnoro.WcWorkPermit.Contracts.ViewModels
         /// <summary>
         /// Содержание работ
         /// </summary>
-        [GraphQLDescription("Планируемая дата и время проведения работы, окончание")]
+        [GraphQLDescription("Содержание работ")]
         public string? NatureOfWork { get; init; }
         
         /// <summary>
         /// Тип наряд-допуска
         /// </summary>
-        [GraphQLDescription("Планируемая дата и время проведения работы, окончание")]
+        [GraphQLDescription("Тип наряд-допуска")]
         public welnoro.workpermit.contracts.Enums.WorkPermitType WorkPermitType { get; init; }
 
         /// <summary>
