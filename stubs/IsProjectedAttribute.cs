@@ -4,7 +4,6 @@ namespace HotChocolate.Data;
 /// <summary>
 /// Whether a member is projected
 /// </summary>
-[AttributeUsage(AttributeTargets.Property | AttributeTargets.Method)]
 public sealed class IsProjectedAttribute : Attribute
 {
     public IsProjectedAttribute(bool projected)
