@@ -20,6 +20,25 @@ public class ElectricalHazardousTests
             UpdateDate = updateDate,
             StepsData = new ElectricalHazardousWPStepDataDto { Code = "ISSUE", Roles = ["admitter", "issuer"], WorkFlowStatus = ProcessStatuses.ServiceApproved, StepColor = StepColorEnum.Default },
         };
+
+        public ElectricalHazardousEventDto Event(CreateElectricalHazardousEventDto create) => new()
+        {
+            EventDescription = create.EventDescription,
+            ElectricalObjectIds = create.ElectricalObjectIds,
+            DisablingObjectIds = create.DisablingObjectIds,
+        };
+    }
+
+    [Fact]
+    public async Task EventKeepsItsInstallationAndDisablingIds()
+    {
+        var ev = (await Graph.Run<Query>("""
+            { event(create: { eventDescription: "Отключить QF1", groundingPlace: "", mustBeIsolate: "", isNightWork: false, electricalObjectIds: ["3f2a1b0c-0000-4000-8000-0000000000b1"], disablingObjectIds: ["3f2a1b0c-0000-4000-8000-0000000000c1", "3f2a1b0c-0000-4000-8000-0000000000c2"] })
+              { electricalObjectIds disablingObjectIds } }
+            """)).GetProperty("data").GetProperty("event");
+
+        Assert.Equal(["3f2a1b0c-0000-4000-8000-0000000000b1"], ev.GetProperty("electricalObjectIds").EnumerateArray().Select(i => i.GetString()));
+        Assert.Equal(["3f2a1b0c-0000-4000-8000-0000000000c1", "3f2a1b0c-0000-4000-8000-0000000000c2"], ev.GetProperty("disablingObjectIds").EnumerateArray().Select(i => i.GetString()));
     }
 
     [Fact]

@@ -29,14 +29,14 @@ public class ElectricalHazardousEventDto
         /// Электроустановки, в которых нужно провести отключения и установить заземления
         /// </summary>
         [GraphQLDescription("Электроустановки, в которых нужно провести отключения и установить заземления")]
-        public ICollection<Guid> ElectricalObjectIds = new List<Guid>();
+        public ICollection<Guid> ElectricalObjectIds { get; init; } = new List<Guid>();
         
         
         /// <summary>
         /// Что должно быть отключено
         /// </summary>
         [GraphQLDescription("Что должно быть отключено")]
-        public ICollection<Guid> DisablingObjectIds = new List<Guid>();
+        public ICollection<Guid> DisablingObjectIds { get; init; } = new List<Guid>();
 
 
         /// <summary>
